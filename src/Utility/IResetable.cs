@@ -1,0 +1,5 @@
+namespace ValbeNia.Utility {
+  public interface IResetable {
+    void Reset();
+  }
+}
