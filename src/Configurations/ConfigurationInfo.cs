@@ -35,22 +35,22 @@ namespace ValbeNia.Configurations
         /// assigning them at runtime changes what every later constructor and Reset call uses,
         /// across all instances. Static fields are not part of the serialized state.
         /// </summary>
-        public static HudPosition DefaultHudPosition = HudPosition.TopLeft;
+        public static HudPosition DefaultHudPosition = HudPosition.UpperLeftCorner;
         private HudPosition hudPosition = DefaultHudPosition;
         private HudType hudType = DefaultHudType;
         private bool minimap = DefaultMinimap;
 
         /// <summary>
-        /// Weapon type data starts at Full while every other data option starts at Normal.
+        /// Weapon type data starts at Description while every other data option starts at Name.
         /// </summary>
-        public static DataMode DefaultWeaponRangeData = DataMode.Normal;
-        public static DataMode DefaultWeaponTypeData = DataMode.Full;
-        public static DataMode DefaultSkillRangeData = DataMode.Normal;
-        public static DataMode DefaultSkillTypeData = DataMode.Normal;
-        public static DataMode DefaultSkillExplosionData = DataMode.Normal;
-        public static DataMode DefaultItemRangeData = DataMode.Normal;
-        public static DataMode DefaultItemTypeData = DataMode.Normal;
-        public static DataMode DefaultItemExplosionData = DataMode.Normal;
+        public static DataMode DefaultWeaponRangeData = DataMode.Name;
+        public static DataMode DefaultWeaponTypeData = DataMode.Description;
+        public static DataMode DefaultSkillRangeData = DataMode.Name;
+        public static DataMode DefaultSkillTypeData = DataMode.Name;
+        public static DataMode DefaultSkillExplosionData = DataMode.Name;
+        public static DataMode DefaultItemRangeData = DataMode.Name;
+        public static DataMode DefaultItemTypeData = DataMode.Name;
+        public static DataMode DefaultItemExplosionData = DataMode.Name;
 
         private bool hotkeys = DefaultHotkeys;
         private bool enemyHealthBars = DefaultEnemyHealthBars;

@@ -1,0 +1,12 @@
+namespace ValbeNia.Data
+{
+    /// <summary>
+    /// Adds nothing to ClassRMXP; id and name go straight to the base.
+    /// </summary>
+    public class Weapon : ClassRMXP
+    {
+        public Weapon(int id, string name) : base(id, name)
+        {
+        }
+    }
+}
