@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using ValbeNia;
-using ValbeNia.Bitmaps;
-using ValbeNia.DataBase;
 
 namespace ValbeNia.Forms
 {
