@@ -61,12 +61,12 @@ namespace ValbeNia.Utility
     public new string ToString()
     {
       string str = "[";
-      foreach (DataPackCommand dp in this)
+      for (int i = 0; i < this.Count; i++)
       {
-        str += dp.ToString();
-        // IndexOf finds the first equal entry, so the comma placement depends on each entry being
-        // found at its own position.
-        if (this.IndexOf(dp) < this.Count - 1)
+        str += this[i].ToString();
+        // The position, not IndexOf (which finds the first equal entry), decides the comma, so a
+        // last command equal to an earlier one gets none.
+        if (i < this.Count - 1)
           str += ",\n";
       }
       // An empty list gives "[]".
