@@ -1,5 +1,3 @@
-// The forms are left out of the main build until they all compile; this guard goes with them.
-#if FORMS
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -75,4 +73,3 @@ namespace ValbeNia.Tests
         }
     }
 }
-#endif
