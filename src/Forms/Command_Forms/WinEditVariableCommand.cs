@@ -217,11 +217,11 @@ namespace ValbeNia.Forms.Command_Forms
             VariableCommandType variableType = (VariableCommandType) (this.dropBoxVariableType.SelectedIndex + 1);
             this.command.Parameters.Add( variableType );
 
-            // Sub-type indexes 0 to 2 become values 1 to 3, and higher indexes skip one, e.g.
-            // index 3 becomes 5. The constructor reverses this.
+            // Sub-type indexes 0 to 3 become values 1 to 4, and higher indexes skip States, e.g.
+            // index 4 becomes 6. The constructor reverses this.
             if ( variableType == VariableCommandType.Character )
                 this.command.Parameters.Add( (ValueCommandType) (this.dropBoxVariableSubType.SelectedIndex +
-                                                                 ( this.dropBoxVariableSubType.SelectedIndex > 2
+                                                                 ( this.dropBoxVariableSubType.SelectedIndex > 3
                                                                        ? 2
                                                                        : 1 )) );
             else
