@@ -604,9 +604,8 @@ namespace ValbeNia.Forms
                 }
                 else
                 {
-                    // Only the action index is taken here. indexCombo stays 0 when an action node
-                    // was selected.
                     indexAction = treeCombos.SelectedNode.Index;
+                    indexCombo = treeCombos.SelectedNode.Parent.Index;
                 }
             }
 

@@ -301,6 +301,9 @@ namespace ValbeNia.Forms
         {
             // Replacing the entry in place keeps the list's indexes matching cfg.Control.Controls.
             listAssigned.Items[index] = cfg.Control.Controls[index].ToString();
+            // Mono raises no selection event for the replaced entry, so the remove button's state
+            // is brought up to date here.
+            listAssigned_SelectedIndexChanged(listAssigned, EventArgs.Empty);
         }
         #endregion Update Control
 
