@@ -41,6 +41,11 @@ namespace ValbeNia.Tests
                 Set(window, "initComplete", false);
                 window.Close();
                 window.Dispose();
+                // The window's leftovers are finalized now, while nothing draws, not by the
+                // finalizer thread during the next window's drawing (a rare libgdiplus heap crash
+                // was seen in a run of the suite).
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
                 Environment.CurrentDirectory = folder;
             }
         }
