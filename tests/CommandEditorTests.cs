@@ -37,6 +37,8 @@ namespace ValbeNia.Tests
             yield return new object[] { typeof(WinEditCharacterCommand), new object[] { "dropBoxType", 5, "dropBoxValue", 1 }, new object[] { CharacterCommandType.Through, false } };
             yield return new object[] { typeof(WinEditCharacterCommand), new object[] { "dropBoxType", 7, "numericOpacity", 128m }, new object[] { CharacterCommandType.Opacity, 128m } };
             yield return new object[] { typeof(WinEditGoToCommand), new object[] { "numericIndex", 4m }, new object[] { 4m } };
+            // A Character variable's sub-types lack States: rows 0 to 3 are HP to Max SP, row 4 is EXP.
+            yield return new object[] { typeof(WinEditVariableCommand), new object[] { "dropBoxVariableType", 2, "dropBoxVariableSubType", 3 }, new object[] { VariableCommandType.Character, ValueCommandType.VALMaxSp, "=", VariableCommandType.Game, "" } };
         }
 
         [Theory]

@@ -26,10 +26,10 @@ namespace ValbeNia.Tests
         /// test on it, then closes it with the save prompt turned off and restores the working
         /// folder.
         /// </summary>
-        static void InWindow(Action<WinConfig> test)
+        static void InWindow(Action<WinConfig> test, string game = null)
         {
             string folder = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = SampleGame.Folder;
+            Environment.CurrentDirectory = game ?? SampleGame.Folder;
             WinConfig window = new WinConfig();
             try
             {
@@ -438,6 +438,32 @@ namespace ValbeNia.Tests
                 Click(w, "buttonCopyTo_Click");
                 Assert.Equal(script.Text, Clipboard.GetText());
             });
+        }
+
+        [Fact]
+        public void ReloadAfterTheGameLostTheSelectedWeaponSelectsTheLastOne()
+        {
+            // A copy of the sample game, whose weapons become four before Reload Data: Actors.rxdata
+            // holds four entries.
+            string game = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(Path.Combine(game, "Data"));
+            foreach (string file in Directory.GetFiles(Path.Combine(SampleGame.Folder, "Data")))
+                File.Copy(file, Path.Combine(game, "Data", Path.GetFileName(file)));
+            try
+            {
+                InWindow(w =>
+                {
+                    Get<ListBox>(w, "listWeapons").SelectedIndex = 4;
+                    File.Copy(Path.Combine(game, "Data", "Actors.rxdata"), Path.Combine(game, "Data", "Weapons.rxdata"), true);
+                    Click(w, "menuOptionReload_Click");
+                    Assert.Equal(4, Cfg(w).Weapons.Count);
+                    Assert.Equal(3, Get<ListBox>(w, "listWeapons").SelectedIndex);
+                }, game);
+            }
+            finally
+            {
+                Directory.Delete(game, true);
+            }
         }
     }
 }

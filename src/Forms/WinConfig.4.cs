@@ -587,8 +587,7 @@ namespace ValbeNia.Forms
             if (!cfg.Equals(lastCfg) && saveExecution(promptForSave(getSaveText() + " before reloading data?")))
 				return;
 
-			// The selections are captured before reloadData clears the lists. This path does not
-			// clamp them to the new list lengths.
+			// The selections are captured before reloadData clears the lists.
 			int indexGroup		= listGroups.SelectedIndex		>= 0 ? listGroups.SelectedIndex :		0;
 			int indexWeapon		= listWeapons.SelectedIndex		>= 0 ? listWeapons.SelectedIndex :		0;
 			int indexSkill		= listSkills.SelectedIndex		>= 0 ? listSkills.SelectedIndex :		0;
@@ -611,6 +610,13 @@ namespace ValbeNia.Forms
 
 			if (!reloadData())
             { Application.Exit(); return; }
+
+            // The reloaded lists may be shorter than before, so each index is clamped to the last
+            // item.
+            if (indexWeapon >= listWeapons.Items.Count) indexWeapon = listWeapons.Items.Count - 1;
+            if (indexSkill >= listSkills.Items.Count) indexSkill = listSkills.Items.Count - 1;
+            if (indexItem >= listItems.Items.Count) indexItem = listItems.Items.Count - 1;
+            if (indexEnemy >= listEnemies.Items.Count) indexEnemy = listEnemies.Items.Count - 1;
 			
 			setGroup(indexGroup);
 			setWeapon(indexWeapon);

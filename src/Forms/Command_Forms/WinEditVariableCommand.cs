@@ -64,7 +64,7 @@ namespace ValbeNia.Forms.Command_Forms
                 // Character check in okButton.
                 if ( this.dropBoxVariableType.SelectedIndex == 2 )
                     this.dropBoxVariableSubType.SelectedIndex = (int) this.parent.Command.Parameters[1] -
-                                                                ( (int) this.parent.Command.Parameters[1] > 3 ? 2 : 1 );
+                                                                ( (int) this.parent.Command.Parameters[1] > 4 ? 2 : 1 );
                 else
                     this.textBoxVariableValue.Text = (string) this.parent.Command.Parameters[1];
 
