@@ -159,6 +159,9 @@ namespace ValbeNia.Tests
                 Assert.Equal(new[] { 2 }, Cfg(w).Basic.AnimatedActors);
                 Assert.Equal("002: Élise", Items(Get<ListBox>(w, "listAnimatedActors").Items));
                 Assert.Equal("001: Arden|003: Borin|004: Mira", Items(Get<ListBox>(w, "listAnimatedActors2").Items));
+                // A file picked in the browse dialog is kept by its name in the dialog's folder.
+                string picked = Path.Combine(SampleGame.Folder, "Graphics", "Characters", "coin.png");
+                Assert.Equal("coin", typeof(WinConfig).GetMethod("correctPath", Members).Invoke(w, new object[] { picked, "Graphics\\Characters\\" }));
             });
         }
 

@@ -528,6 +528,9 @@ namespace ValbeNia.Forms
 		/// </summary>
 		string correctPath(string path, string origin)
 		{
+		    // The dialogs' start folders are written with backslashes; the file name uses this
+		    // system's separator.
+		    origin = origin.Replace('\\', Path.DirectorySeparatorChar);
 		    path = path.Remove(0, path.LastIndexOf(origin) + origin.Length);
 			// Assumes a 4-character extension such as ".cfg".
 			return path.Remove(path.Length - 4, 4); // remove .cfg
