@@ -3,7 +3,8 @@
 # database with Ruby's Marshal (format 4.8); this script does the same with Ruby's own
 # Marshal.dump, for the seven files the editor reads.
 #
-#   ruby stubs/make_sample_game.rb     writes stubs/SampleGame/Data/*.rxdata
+#   ruby stubs/make_sample_game.rb     writes stubs/SampleGame/Data/*.rxdata and the Audio and
+#                                      Graphics folders
 #
 # RPG Maker XP's Ruby wrote strings without an encoding; newer Rubies add one. The item names
 # below and their own strings are written the old way (binary), every other string the new way.
@@ -132,3 +133,11 @@ data = {
 folder = File.join(__dir__, "SampleGame", "Data")
 FileUtils.mkdir_p(folder)
 data.each { |name, value| File.binwrite(File.join(folder, "#{name}.rxdata"), Marshal.dump(value)) }
+
+# The game's sound and sprite folders, where the editor's browse dialogs start; the files are
+# empty, as the editor only takes their names.
+%w[Audio/SE/coin.wav Audio/SE/Extra/clink.ogg Graphics/Characters/coin.png].each do |name|
+  path = File.join(__dir__, "SampleGame", name)
+  FileUtils.mkdir_p(File.dirname(path))
+  File.binwrite(path, "")
+end

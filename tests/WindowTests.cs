@@ -161,7 +161,7 @@ namespace ValbeNia.Tests
                 Assert.Equal("001: Arden|003: Borin|004: Mira", Items(Get<ListBox>(w, "listAnimatedActors2").Items));
                 // A file picked in the browse dialog is kept by its name in the dialog's folder.
                 string picked = Path.Combine(SampleGame.Folder, "Graphics", "Characters", "coin.png");
-                Assert.Equal("coin", typeof(WinConfig).GetMethod("correctPath", Members).Invoke(w, new object[] { picked, "Graphics\\Characters\\" }));
+                Assert.Equal("coin", typeof(WinConfig).GetMethod("correctPath", Members).Invoke(w, new object[] { picked, Get<OpenFileDialog>(w, "openSpritesetFile").InitialDirectory }));
             });
         }
 
@@ -379,7 +379,7 @@ namespace ValbeNia.Tests
         [Fact]
         public void Job11_SavedFileOpensReloadKeepsItAndExitAsksNothingWhenUnchanged()
         {
-            string file = Path.GetTempFileName();
+            string file = Path.GetTempFileName(), bad = Path.GetTempFileName();
             try
             {
                 InWindow(w =>
@@ -397,6 +397,12 @@ namespace ValbeNia.Tests
                     Call(w, "applyConfiguration");
                     Assert.Equal(7, party.Value);
                     Assert.Equal(7, Cfg(w).Basic.MaxParty);
+
+                    // A file that fails to open leaves the last file name, the one Save writes.
+                    File.WriteAllText(bad, "plain text");
+                    Get<OpenFileDialog>(w, "openConfigFile").FileName = bad;
+                    Assert.ThrowsAny<Exception>(() => Call(w, "setupNewConfig"));
+                    Assert.Equal(file, Get<string>(w, "lastFileName"));
 
                     // Nothing changed since the save, so neither reloading nor closing prompts; the
                     // check before each fails where a prompt would wait.
@@ -425,6 +431,7 @@ namespace ValbeNia.Tests
             finally
             {
                 File.Delete(file);
+                File.Delete(bad);
             }
         }
 

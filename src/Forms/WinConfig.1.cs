@@ -2946,7 +2946,7 @@ namespace ValbeNia.Forms
             // 
             this.openSoundFile.AddExtension = false;
             this.openSoundFile.Filter = "Sound files (*.wav;*.mid;*.ogg;*.mp3;*.wma)|*.wav;*.mid;*.ogg;*.mp3;*.wma";
-            this.openSoundFile.InitialDirectory = "Audio\\SE\\";
+            this.openSoundFile.InitialDirectory = "Audio\\SE\\".Replace('\\', System.IO.Path.DirectorySeparatorChar);
             this.openSoundFile.ReadOnlyChecked = true;
             this.openSoundFile.RestoreDirectory = true;
             this.openSoundFile.Title = "Select Sound Effect";

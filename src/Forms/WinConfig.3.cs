@@ -567,7 +567,7 @@ namespace ValbeNia.Forms
             // 
             this.openSpritesetFile.AddExtension = false;
             this.openSpritesetFile.Filter = "PNG files (*.png)|*.png|JPEG files (*.jpg)|*.jpg|Bitmap files (*.bmp)|*.bmp";
-            this.openSpritesetFile.InitialDirectory = "Graphics\\Characters\\";
+            this.openSpritesetFile.InitialDirectory = "Graphics\\Characters\\".Replace('\\', System.IO.Path.DirectorySeparatorChar);
             this.openSpritesetFile.ReadOnlyChecked = true;
             this.openSpritesetFile.RestoreDirectory = true;
             this.openSpritesetFile.Title = "Select Projectile Spriteset";

@@ -101,14 +101,14 @@ namespace ValbeNia.Forms
 		}
 		
 		void setupNewConfig()
-		{   lastFileName = openConfigFile.FileName;
-			// The previous file name is recorded before opening, so it changes even if reading the
-			// stream throws below.
-			FileStream file = (FileStream)openConfigFile.OpenFile();		
+		{   FileStream file = (FileStream)openConfigFile.OpenFile();		
 
             // Update runs right after deserializing, before the entry lists are resized to match
             // the game data.
             cfg = Serializer.Deserialize(file);
+            // Recorded only once the file has been read, so a file that fails to open is not the
+            // one Save writes.
+            lastFileName = openConfigFile.FileName;
             cfg.Update();
 
             // Entries copied from the previous file are dropped, so none of them can be pasted
@@ -236,7 +236,7 @@ namespace ValbeNia.Forms
             }
 
 			if (!reloadData())
-            { Application.Exit(); return; }
+            { if (!initComplete) Environment.Exit(0); Application.Exit(); return; }
 			
 			resetBasicConfiguration();
             resetMovementConfiguration();
@@ -528,9 +528,6 @@ namespace ValbeNia.Forms
 		/// </summary>
 		string correctPath(string path, string origin)
 		{
-		    // The dialogs' start folders are written with backslashes; the file name uses this
-		    // system's separator.
-		    origin = origin.Replace('\\', Path.DirectorySeparatorChar);
 		    path = path.Remove(0, path.LastIndexOf(origin) + origin.Length);
 			// Assumes a 4-character extension such as ".cfg".
 			return path.Remove(path.Length - 4, 4); // remove .cfg
