@@ -81,7 +81,30 @@ namespace ValbeNia.Tests
         static void Ok(Form dialog, string dropBox, string item)
         {
             ((ComboBox)dialog.GetType().GetField(dropBox, Members).GetValue(dialog)).SelectedItem = item;
+            Ok(dialog);
+        }
+
+        /// <summary>Clicks the dialog's OK.</summary>
+        static void Ok(Form dialog)
+        {
             dialog.GetType().GetMethod("okButton_Click", Members).Invoke(dialog, new object[] { null, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Answers the next dialog of that type once its modal loop runs, so that a handler that
+        /// shows it returns.
+        /// </summary>
+        static void WhenShown<T>(Action<T> answer) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (dialog == null) return;
+                timer.Dispose();
+                answer(dialog);
+            };
+            timer.Start();
         }
 
         static string Items(IEnumerable items)
@@ -232,6 +255,7 @@ namespace ValbeNia.Tests
         {
             InWindow(w =>
             {
+                Get<TabControl>(w, "tab").SelectedIndex = 6;
                 ListDataPackGroups groups = Cfg(w).Groups;
                 ListBox list = Get<ListBox>(w, "listGroups");
                 groups.ChangeMaximum(4);
@@ -254,6 +278,29 @@ namespace ValbeNia.Tests
                 Click(w, "buttonEnemyGroupAdd_Click");
                 Assert.Equal(new[] { 1 }, groups[2].Enemies);
                 Assert.Equal("001: New Group 1 (Primary Enemy)", Items(Get<ListBox>(w, "listEnemyGroups").Items));
+
+                // Group 1 becomes the actors' group, group 4 the enemies'; a reset keeps group 1's
+                // role, so cutting to two groups hands the enemies' role to group 2.
+                list.SelectedIndex = 0;
+                Get<RadioButton>(w, "checkActorGroup").Checked = true;
+                list.SelectedIndex = 3;
+                Get<RadioButton>(w, "checkEnemyGroup").Checked = true;
+                list.SelectedIndex = 0;
+                Click(w, "buttonGroupReset_Click");
+                Assert.True(Get<RadioButton>(w, "checkActorGroup").Checked);
+                // Change Maximum keeps the shown group's unsaved tick.
+                Get<CheckBox>(w, "checkLinked").Checked = true;
+                WhenShown<WinChangeMaximum>(max =>
+                {
+                    ((NumericUpDown)typeof(WinChangeMaximum).GetField("numericMaximum", Members).GetValue(max)).Value = 2;
+                    Ok(max);
+                });
+                Click(w, "buttonAlignmentChangeMax_Click");
+                Assert.True(groups[0].Linked);
+                Assert.True(Get<CheckBox>(w, "checkLinked").Checked);
+                Assert.Same(groups[0], groups.ActorGroup);
+                Assert.Same(groups[1], groups.EnemyGroup);
+                Assert.Equal("001: New Group 1 (Primary Actor)|002: New Group 2 (Primary Enemy)", Items(list.Items));
             });
         }
 

@@ -117,7 +117,11 @@ namespace ValbeNia.Forms {
     /// The single-entry resets assume a selection; with SelectedIndex at -1 the indexer throws.
     /// </summary>
     void    buttonGroupReset_Click(Object sender, EventArgs e) {
-      cfg.Groups[listGroups.SelectedIndex].Reset();
+      DataPackGroup group = cfg.Groups[listGroups.SelectedIndex];
+      group.Reset();
+      // The reset group keeps the primary role that cfg.Groups gives it.
+      group.IsActorGroup = group == cfg.Groups.ActorGroup;
+      group.IsEnemyGroup = group == cfg.Groups.EnemyGroup;
       setGroup();
     }
     void    buttonWeaponReset_Click(Object sender, EventArgs e) {
@@ -162,6 +166,7 @@ namespace ValbeNia.Forms {
     }
 
     void    buttonAlignmentChangeMax_Click(Object sender, EventArgs e) {
+      storeGroup();
       // The last argument -1 means no parent combo, so the dialog sets the count of top-level
       // entries.
       WinChangeMaximum winMax = new WinChangeMaximum(this, this.tab.SelectedIndex, cfg.Groups.Count, -1);
