@@ -420,6 +420,29 @@ namespace ValbeNia.Tests
                 Assert.Equal(4, Cfg(w).Weapons[3].ID);
                 Assert.NotSame(Cfg(w).Weapons[0], Cfg(w).Weapons[3]);
                 Assert.Equal(6m, Get<NumericUpDown>(w, "numericWeaponRange").Value);
+
+                // The command list's menu: Copy on "<>" copies nothing; a copied command is pasted
+                // before the selected row.
+                Get<TabControl>(w, "tab").SelectedIndex = 11;
+                TreeView tree = Get<TreeView>(w, "treeCombos");
+                tree.SelectedNode = tree.Nodes[0].Nodes[0];
+                ListDataPackCommands commands = Cfg(w).Combos[0].Actions[0].Commands;
+                DataPackCommand wait = new DataPackCommand();
+                wait.Type = EventCommandType.Wait;
+                wait.Parameters.Add(5m);
+                commands.Add(wait);
+                Call(w, "setCombo");
+                ListBox rows = Get<ListBox>(w, "listComboCommands");
+                object copy = Get<object>(w, "toolStripMenuItemCopy"), paste = Get<object>(w, "toolStripMenuItemPaste");
+                InternalClipboard.Clear();
+                rows.SelectedIndex = 1;
+                Call(w, "copyToolStripMenuItem_Click", copy, EventArgs.Empty);
+                Assert.False(InternalClipboard.ContainsCommand);
+                rows.SelectedIndex = 0;
+                Call(w, "copyToolStripMenuItem_Click", copy, EventArgs.Empty);
+                rows.SelectedIndex = 1;
+                Call(w, "pasteToolStripMenuItem_Click", paste, EventArgs.Empty);
+                Assert.Equal(wait + "|" + wait + "|<>", Items(rows.Items));
             });
         }
 

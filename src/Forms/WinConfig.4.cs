@@ -764,8 +764,8 @@ namespace ValbeNia.Forms
                             storeCombo();
                             DataPackCombo dataCombo = cfg.Combos[treeCombos.SelectedNode.Parent.Index];
                             int indexCommand = this.listComboCommands.SelectedIndex;
-                            // Nothing is copied when no command is selected.
-                            if (indexCommand >= 0 && indexCommand < this.listComboCommands.Items.Count)
+                            // Nothing is copied when no command is selected. The last row is "<>".
+                            if (indexCommand >= 0 && indexCommand < this.listComboCommands.Items.Count - 1)
                             {
                                 InternalClipboard.Command = dataCombo.Actions[treeCombos.SelectedNode.Index].Commands[this.listComboCommands.SelectedIndex];
                             }
