@@ -20,9 +20,7 @@ namespace ValbeNia.Tests
             cfg.Weapons[0].Consume.Add(3);
             cfg.Skills.Add(new DataPackSkill(1));
             cfg.Skills[0].ExplodeType = ExplodeType.End;
-            DataPackCommand wait = new DataPackCommand();
-            wait.Type = EventCommandType.Wait;
-            wait.Parameters.Add(12);
+            DataPackCommand wait = GeneratorTests.command(EventCommandType.Wait, 12);
             cfg.Combos[0].Actions[0].Commands.Add(wait);
 
             string path = Path.GetTempFileName();
@@ -42,9 +40,7 @@ namespace ValbeNia.Tests
         public void EqualsSeesACommandChangedInsideACombo()
         {
             Configuration cfg = new Configuration();
-            DataPackCommand wait = new DataPackCommand();
-            wait.Type = EventCommandType.Wait;
-            wait.Parameters.Add(12);
+            DataPackCommand wait = GeneratorTests.command(EventCommandType.Wait, 12);
             cfg.Combos[0].Actions[0].Commands.Add(wait);
             Configuration copy = (Configuration)cfg.Clone();
             Assert.True(copy.Equals(cfg));

@@ -14,7 +14,7 @@ namespace ValbeNia.Tests
 {
     public class GeneratorTests
     {
-        private static DataPackCommand command(EventCommandType type, params object[] parameters)
+        internal static DataPackCommand command(EventCommandType type, params object[] parameters)
         {
             DataPackCommand c = new DataPackCommand();
             c.Type = type;

@@ -376,13 +376,8 @@ namespace ValbeNia.Tests
                 w.UpdateComboTree();
                 tree.SelectedNode = tree.Nodes[1].Nodes[0];
                 ListDataPackCommands commands = Cfg(w).Combos[1].Actions[0].Commands;
-                foreach (decimal frames in new[] { 5m, 9m })
-                {
-                    DataPackCommand wait = new DataPackCommand();
-                    wait.Type = EventCommandType.Wait;
-                    wait.Parameters.Add(frames);
-                    commands.Add(wait);
-                }
+                commands.Add(GeneratorTests.command(EventCommandType.Wait, 5m));
+                commands.Add(GeneratorTests.command(EventCommandType.Wait, 9m));
                 Call(w, "setCombo");
                 ListBox rows = Get<ListBox>(w, "listComboCommands");
                 Assert.Equal(Items(commands) + "|<>", Items(rows.Items));
@@ -427,9 +422,7 @@ namespace ValbeNia.Tests
                 TreeView tree = Get<TreeView>(w, "treeCombos");
                 tree.SelectedNode = tree.Nodes[0].Nodes[0];
                 ListDataPackCommands commands = Cfg(w).Combos[0].Actions[0].Commands;
-                DataPackCommand wait = new DataPackCommand();
-                wait.Type = EventCommandType.Wait;
-                wait.Parameters.Add(5m);
+                DataPackCommand wait = GeneratorTests.command(EventCommandType.Wait, 5m);
                 commands.Add(wait);
                 Call(w, "setCombo");
                 ListBox rows = Get<ListBox>(w, "listComboCommands");

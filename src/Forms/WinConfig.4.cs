@@ -235,6 +235,8 @@ namespace ValbeNia.Forms
                 }
             }
 
+			// Inside Load (before init completes) Mono disposes a closed window that Run then
+			// shows, so the process ends there.
 			if (!reloadData())
             { if (!initComplete) Environment.Exit(0); Application.Exit(); return; }
 			
