@@ -1,4 +1,7 @@
 using System.IO;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Text;
 using ValbeNia.Configurations;
 using ValbeNia.DataPacks;
 using ValbeNia.Enumerators;
@@ -29,11 +32,20 @@ namespace ValbeNia.Tests
             Configuration loaded;
             using (FileStream file = File.OpenRead(path))
                 loaded = Serializer.Deserialize(file);
-            File.Delete(path);
 
             Assert.True(loaded.Equals(cfg));
             Assert.Equal(6, loaded.Basic.MaxParty);
             Assert.Equal(ExplodeType.End, loaded.Skills[0].ExplodeType);
+
+            // A file holding a type no configuration has is refused before that type is built.
+            using (FileStream file = File.Create(path))
+            {
+                new BinaryFormatter().Serialize(file, ABSData.Version);
+                new BinaryFormatter().Serialize(file, new StringBuilder("not a configuration"));
+            }
+            using (FileStream file = File.OpenRead(path))
+                Assert.Throws<SerializationException>(() => Serializer.Deserialize(file));
+            File.Delete(path);
         }
 
         [Fact]
@@ -94,14 +106,18 @@ namespace ValbeNia.Tests
             cfg.Skills[0].AnimationFrames.Add(9);
             cfg.Combos.ChangeMaximum(3);
             cfg.Combos[0].Actions[0].Sprite = "_atk";
+            cfg.Enemies.Add(new DataPackEnemy(1));
+            cfg.Enemies[0].Passive = true;
 
             cfg.Basic.Reset();
             cfg.Skills[0].Reset();
             cfg.Combos[0].Reset();
             cfg.Combos.Reset();
+            ((IResetable)cfg.Enemies[0]).Reset();
 
             Assert.True(cfg.Basic.Equals(new ConfigurationBasic()));
             Assert.True(cfg.Skills[0].Equals(new DataPackSkill(1)));
+            Assert.True(cfg.Enemies[0].Equals(new DataPackEnemy(1)));
             Assert.Single(cfg.Combos);
             Assert.Equal("", cfg.Combos[0].Actions[0].Sprite);
         }

@@ -8,7 +8,7 @@ namespace ValbeNia.DataPacks
     /// Data pack of an enemy.
     /// </summary>
     [Serializable]
-    public class DataPackEnemy : DataPackAttack
+    public class DataPackEnemy : DataPackAttack, IResetable
     {
         public const bool DefaultDestructionAnimation = false;
         public const int DefaultDestructionAnimationID = 0;

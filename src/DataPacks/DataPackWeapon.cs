@@ -8,7 +8,7 @@ namespace ValbeNia.DataPacks
   /// Default Data Pack for Weapon Data.
   /// </summary>
   [Serializable]
-  public class DataPackWeapon : DataPackAttack
+  public class DataPackWeapon : DataPackAttack, IResetable
   {
     #region Attributes:
 

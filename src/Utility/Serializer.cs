@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -12,7 +13,7 @@ namespace ValbeNia.Utility {
       binaryFormatter.Serialize(stream, cfg);
     }
     public static Configuration Deserialize(FileStream stream) {
-      var binaryFormatter = new BinaryFormatter();
+      var binaryFormatter = new BinaryFormatter { Binder = new ConfigurationBinder() };
       var t = (Version)binaryFormatter.Deserialize(stream);
       var x = (Configuration)binaryFormatter.Deserialize(stream);
       return x;
@@ -25,6 +26,22 @@ namespace ValbeNia.Utility {
       object result = bin.Deserialize(memData);
       memData.Close();
       return result;
+    }
+    /// <summary>
+    /// A configuration file may name only the editor's own types, the primitive ones and lists
+    /// of these, so a file from elsewhere cannot make the formatter build any other type.
+    /// </summary>
+    class ConfigurationBinder : SerializationBinder {
+      public override Type BindToType(string assemblyName, string typeName) {
+        Type type = Type.GetType(typeName + ", " + assemblyName, true);
+        if (!Allowed(type)) throw new SerializationException("A configuration file holds no " + typeName + ".");
+        return type;
+      }
+      static bool Allowed(Type type) {
+        if (type.IsArray) return Allowed(type.GetElementType());
+        if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(List<>)) return Allowed(type.GetGenericArguments()[0]);
+        return type.Assembly == typeof(Configuration).Assembly || type.IsPrimitive || type == typeof(string) || type == typeof(decimal) || type == typeof(object);
+      }
     }
   }
 }
