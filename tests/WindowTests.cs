@@ -66,9 +66,9 @@ namespace ValbeNia.Tests
         }
 
         /// <summary>Calls the private method of that name taking as many arguments.</summary>
-        static void Call(WinConfig window, string method, params object[] args)
+        static object Call(WinConfig window, string method, params object[] args)
         {
-            typeof(WinConfig).GetMethods(Members).Single(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(window, args);
+            return typeof(WinConfig).GetMethods(Members).Single(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(window, args);
         }
 
         /// <summary>Calls a click handler, as a click on its control would.</summary>
@@ -395,6 +395,16 @@ namespace ValbeNia.Tests
                 w.UpdateComboTree();
                 Assert.Equal(count, tree.Nodes[1].Nodes.Count);
                 Assert.Same(tree.Nodes[1].Nodes[0], tree.SelectedNode);
+
+                // Reload Data shows the second combo's selected action again (nothing is unsaved).
+                tree.SelectedNode = tree.Nodes[1].Nodes[2];
+                Cfg(w).Combos[1].Actions[2].Name = "Third";
+                Call(w, "setCombo");
+                Call(w, "storeConfiguration");
+                Set(w, "lastCfg", Cfg(w).Clone());
+                Click(w, "menuOptionReload_Click");
+                Assert.Equal("Combo 2", Get<TextBox>(w, "textBoxComboName").Text);
+                Assert.Equal("Third", Get<TextBox>(w, "textBoxActionName").Text);
             });
         }
 
@@ -453,6 +463,8 @@ namespace ValbeNia.Tests
                     Click(w, "buttonAnimatedActorAdd_Click");
                     Get<SaveFileDialog>(w, "saveConfigFile").FileName = file;
                     Call(w, "saveFileProcess");
+                    // The temporary folder is outside the editor's, so the prompt names the whole path.
+                    Assert.Equal("Save configuration " + file, Call(w, "getSaveText"));
 
                     party.Value = 3;
                     Get<OpenFileDialog>(w, "openConfigFile").FileName = file;

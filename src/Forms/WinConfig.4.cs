@@ -105,7 +105,8 @@ namespace ValbeNia.Forms
 
             // Update runs right after deserializing, before the entry lists are resized to match
             // the game data.
-            cfg = Serializer.Deserialize(file);
+            try { cfg = Serializer.Deserialize(file); }
+            catch { file.Close(); throw; }
             // Recorded only once the file has been read, so a file that fails to open is not the
             // one Save writes.
             lastFileName = openConfigFile.FileName;
@@ -297,11 +298,12 @@ namespace ValbeNia.Forms
 
 			for (int i = 0; i < fileNames.Length; i++)
 			{
+                FileStream dataFile = null;
                 try
                 {
                     // The path is relative to the working directory. The editor must run from the
                     // game project folder.
-                    FileStream dataFile = File.Open(("Data\\" + fileNames[i] + ".rxdata"), FileMode.Open);
+                    dataFile = File.Open(("Data\\" + fileNames[i] + ".rxdata"), FileMode.Open);
                     List<string> names = new List<string>();
                     List<int> ids = new List<int>();
 
@@ -345,6 +347,7 @@ namespace ValbeNia.Forms
                 }
                 catch (IOException)
                 {
+                    if (dataFile != null) dataFile.Close();
                     string fileName = string.Format("{0}.rxdata", fileNames[i]);
                     string message = string.Format("The file {0} is missing. The application must\nbe located in the same folder as the game project.", fileName);
                     string caption = string.Format("{0} file missing", fileName);
@@ -537,11 +540,13 @@ namespace ValbeNia.Forms
 		
 		/// <summary>
 		/// The +1 also strips the path separator that follows origin. For example, origin "C:\Game"
-		/// and path "C:\Game\a.cfg" give "a.cfg". An empty origin gives an empty string.
+		/// and path "C:\Game\a.cfg" give "a.cfg". A path outside origin is kept whole. An empty
+		/// origin gives an empty string.
 		/// </summary>
 		string removePath(string origin, string path)
 		{
             if (origin == "") return "";
+            if (!path.StartsWith(origin + Path.DirectorySeparatorChar)) return path;
 
             return path.Remove(0, path.LastIndexOf(origin) + origin.Length + 1);
 		}
