@@ -96,13 +96,12 @@ namespace ValbeNia.Forms
 
         private void listWeaponItemConsume_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Uses > 0 rather than >= 0, so selecting the first row does not clear the other list.
-            if (listWeaponItemConsume.SelectedIndex > 0) listWeaponItemConsume2.SelectedIndex = -1;
+            if (listWeaponItemConsume.SelectedIndex >= 0) listWeaponItemConsume2.SelectedIndex = -1;
         }
 
         private void listWeaponItemConsume2_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (listWeaponItemConsume2.SelectedIndex > 0) listWeaponItemConsume.SelectedIndex = -1;
+            if (listWeaponItemConsume2.SelectedIndex >= 0) listWeaponItemConsume.SelectedIndex = -1;
         }
 
         private void listSkills_SelectedIndexChanged(object sender, EventArgs e)

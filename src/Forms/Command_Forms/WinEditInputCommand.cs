@@ -107,6 +107,7 @@ namespace ValbeNia.Forms.Command_Forms
             else
             {
                 dropBoxKey3.Enabled = true;
+                textBoxKey3.Enabled = (dropBoxKey3.SelectedIndex == dropBoxKey3.Items.Count - 1);
                 if (dropBoxKey2.SelectedIndex == dropBoxKey2.Items.Count - 1)
                 {
                     textBoxKey2.Enabled = true;
