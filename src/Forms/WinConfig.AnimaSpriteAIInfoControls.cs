@@ -10,7 +10,7 @@ namespace ValbeNia.Forms
         /// <summary>
         /// Minimum and Maximum come before Value, since NumericUpDown rejects out-of-range values.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeAnimaSpriteAIInfoControls()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WinConfig));
             this.numericItemPenalty.TabIndex = 5;

@@ -234,5 +234,96 @@ namespace ValbeNia.Forms
             }
         }
         #endregion Game Info
+
+        #region Apply
+        /// <summary>
+        /// Writes the enemy behaviour settings into the form controls. The two mode values are used
+        /// directly as the dropdown index.
+        /// </summary>
+        private void applyAIConfiguration()
+        {
+            ConfigurationAI config = cfg.AI;
+
+            numericAIDelayTime.Value = config.DelayTime;
+            numericViewRange.Value = config.ViewRange;
+            numericHearingRangeRatio.Value = config.HearingRangeRatio;
+            checkRespawn.Checked = config.Respawn;
+            numericRespawnTime.Value = config.RespawnTime;
+            dropBoxExpMode.SelectedIndex = config.ExpMode;
+            dropBoxKnockbackMode.SelectedIndex = config.KnockbackMode;
+
+            checkAIPassive.Checked = config.Passive;
+            checkAIActions.Checked = config.Actions;
+            checkAIObserver.Checked = config.Observer;
+            checkAIDefensive.Checked = config.Defensive;
+            checkAILeader.Checked = config.Leader;
+            checkAICallHelp.Checked = config.CallHelp;
+            checkAIHealer.Checked = config.Healer;
+            checkAIFullPower.Checked = config.FullPower;
+
+            for (int i = 0; i < 8; i++)
+            {
+                wallTags[i].Checked = config.WallTags.Contains(i);
+                noEnemyTags[i].Checked = config.NoEnemyTags.Contains(i);
+            }
+        }
+
+        /// <summary>
+        /// Writes the animation settings into the form controls. The drop boxes list
+        /// gameData.Animations, so an animation ID is shown at its index there; an ID the game no
+        /// longer has leaves the drop box empty.
+        /// </summary>
+        private void applyAnimaConfiguration()
+        {
+            ConfigurationAnima config = cfg.Anima;
+
+            checkAnimations.Checked = config.Animations;
+            checkSizeDownAnimations.Checked = config.SizeDownAnimations;
+            checkDisplayLvlUp.Checked = config.DisplayLevelUp;
+
+            checkAnimationLvlUp.Checked = config.LevelUpAnimation;
+            checkAnimationFlee.Checked = config.FleeAnimation;
+            checkAnimationCallHelp.Checked = config.CallHelpAnimation;
+            checkAnimationDefend.Checked = config.DefendAnimation;
+            checkAnimationUnsummon.Checked = config.UnsummonAnimation;
+
+            dropBoxLvlUp.SelectedIndex = gameData.Animations.FindIndex(a => a.ID == config.LvlUpAnimationID);
+            dropBoxFlee.SelectedIndex = gameData.Animations.FindIndex(a => a.ID == config.FleeAnimationID);
+            dropBoxCallHelp.SelectedIndex = gameData.Animations.FindIndex(a => a.ID == config.CallHelpAnimationID);
+            dropBoxDefend.SelectedIndex = gameData.Animations.FindIndex(a => a.ID == config.DefendAnimationID);
+            dropBoxUnsummon.SelectedIndex = gameData.Animations.FindIndex(a => a.ID == config.UnsummonAnimationID);
+        }
+
+        /// <summary>
+        /// Writes the sprite settings into the form controls.
+        /// </summary>
+        private void applySpriteConfiguration()
+        {
+            ConfigurationSprite config = cfg.Sprite;
+
+            checkActorSprites.Checked = config.ActorSprites;
+            checkActorWeaponSprites.Checked = config.ActorWeaponSprites;
+            checkActorDefendSprites.Checked = config.ActorDefendSprites;
+            checkActorSkillSprites.Checked = config.ActorSkillSprites;
+            checkActorItemSprites.Checked = config.ActorItemSprites;
+
+            checkActorIdleSprites.Checked = config.ActorIdleSprites;
+            checkActorChargeSprites.Checked = config.ActorChargeSprites;
+            checkActorChargeWeaponSprites.Checked = config.ActorChargeWeaponSprites;
+            checkActorChargeSkillSprites.Checked = config.ActorChargeSkillSprites;
+            checkActorChargeItemSprites.Checked = config.ActorChargeItemSprites;
+
+            checkEnemySprites.Checked = config.EnemySprites;
+            checkEnemySkillSprites.Checked = config.EnemySkillSprites;
+
+            checkEnemyIdleSprites.Checked = config.EnemyIdleSprites;
+            checkEnemyChargeSprites.Checked = config.EnemyChargeSprites;
+            checkEnemyChargeSkillSprites.Checked = config.EnemyChargeSkillSprites;
+
+            checkRunningSprites.Checked = config.RunningSprites;
+            checkSneakingSprites.Checked = config.SneakingSprites;
+            checkJumpingSprites.Checked = config.JumpingSprites;
+        }
+        #endregion Apply
     }
 }

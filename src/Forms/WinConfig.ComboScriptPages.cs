@@ -14,7 +14,7 @@ namespace ValbeNia.Forms
         /// <summary>
         /// Ends initialisation and resumes layout for every tab, so it runs last.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeComboScriptPages()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WinConfig));
             this.numericEnemyKnockback.Maximum = new decimal(new int[] {

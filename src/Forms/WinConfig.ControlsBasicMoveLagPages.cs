@@ -5,7 +5,7 @@ namespace ValbeNia.Forms
 {
     public partial class WinConfig
     {
-        private void InitializeComponentPart3()
+        private void InitializeControlsBasicMoveLagPages()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WinConfig));
             // 

@@ -532,7 +532,7 @@ namespace ValbeNia.Forms
         /// <summary>
         /// Creates every control, sets up what the other parts leave out (the main menu, the file
         /// dialogs, and the weapon, skill, item and enemy tabs) and runs the parts in order.
-        /// Part6 ends initialisation and resumes layout, so it runs last.
+        /// InitializeComboScriptPages ends initialisation and resumes layout, so it runs last.
         /// </summary>
         private void InitializeComponent()
         {
@@ -1241,9 +1241,9 @@ namespace ValbeNia.Forms
             0});
             this.numericItemPenalty.Name = "numericItemPenalty";
             this.numericItemPenalty.Size = new System.Drawing.Size(56, 20);
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
+            InitializeAnimaSpriteAIInfoControls();
+            InitializeControlsBasicMoveLagPages();
+            InitializeInfoAIAnimaSpriteAlignmentPages();
             // 
             // tabPageWeapon
             // 
@@ -2954,7 +2954,7 @@ namespace ValbeNia.Forms
             // numericEnemyKnockback
             // 
             this.numericEnemyKnockback.Location = new System.Drawing.Point(277, 171);
-            InitializeComponentPart6();
+            InitializeComboScriptPages();
         }
     }
 }

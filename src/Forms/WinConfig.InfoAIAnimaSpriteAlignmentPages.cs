@@ -8,7 +8,7 @@ namespace ValbeNia.Forms
 {
     public partial class WinConfig : Form
     {
-        private void InitializeComponentPart4()
+        private void InitializeInfoAIAnimaSpriteAlignmentPages()
         {
             this.configMove.Controls.Add(this.checkNoFloorTag2);
             this.configMove.Controls.Add(this.checkNoJumpTag3);
