@@ -32,7 +32,7 @@ namespace ValbeNia.Forms.Command_Forms
             this.dropBoxVariableType = new System.Windows.Forms.ComboBox();
             this.labelVariableType = new System.Windows.Forms.Label();
             this.groupValue = new System.Windows.Forms.GroupBox();
-            this.labelValueVlue = new System.Windows.Forms.Label();
+            this.labelValueValue = new System.Windows.Forms.Label();
             this.dropBoxValueType = new System.Windows.Forms.ComboBox();
             this.dropBoxValueSubType = new System.Windows.Forms.ComboBox();
             this.labelValueType = new System.Windows.Forms.Label();
@@ -227,7 +227,7 @@ namespace ValbeNia.Forms.Command_Forms
             // 
             // groupValue
             // 
-            this.groupValue.Controls.Add(this.labelValueVlue);
+            this.groupValue.Controls.Add(this.labelValueValue);
             this.groupValue.Controls.Add(this.dropBoxValueType);
             this.groupValue.Controls.Add(this.dropBoxValueSubType);
             this.groupValue.Controls.Add(this.labelValueType);
@@ -240,14 +240,14 @@ namespace ValbeNia.Forms.Command_Forms
             this.groupValue.TabStop = false;
             this.groupValue.Text = "Value";
             // 
-            // labelValueVlue
+            // labelValueValue
             // 
-            this.labelValueVlue.AutoSize = true;
-            this.labelValueVlue.Location = new System.Drawing.Point(6, 59);
-            this.labelValueVlue.Name = "labelValueVlue";
-            this.labelValueVlue.Size = new System.Drawing.Size(34, 13);
-            this.labelValueVlue.TabIndex = 30;
-            this.labelValueVlue.Text = "Value";
+            this.labelValueValue.AutoSize = true;
+            this.labelValueValue.Location = new System.Drawing.Point(6, 59);
+            this.labelValueValue.Name = "labelValueValue";
+            this.labelValueValue.Size = new System.Drawing.Size(34, 13);
+            this.labelValueValue.TabIndex = 30;
+            this.labelValueValue.Text = "Value";
             // 
             // dropBoxValueType
             // 
@@ -337,7 +337,7 @@ namespace ValbeNia.Forms.Command_Forms
         private System.Windows.Forms.ComboBox dropBoxVariableSubType;
         private System.Windows.Forms.Label labelVariableSubType;
         private System.Windows.Forms.TextBox textBoxVariableValue;
-        private System.Windows.Forms.Label labelValueVlue;
+        private System.Windows.Forms.Label labelValueValue;
         private System.Windows.Forms.ComboBox dropBoxValueType;
         private System.Windows.Forms.ComboBox dropBoxValueSubType;
         private System.Windows.Forms.Label labelValueType;
