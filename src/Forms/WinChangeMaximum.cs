@@ -15,9 +15,9 @@ namespace ValbeNia.Forms
 	{		
 		#region Constructors
 
-		public WinChangeMaximum(WinConfig input, int tab, int current, int comboIndex)
+		public WinChangeMaximum(WinConfig parent, int tab, int current, int comboIndex)
 		{
-			this.parent = input;
+			this.parent = parent;
 			this.tab = tab;
 			this.comboIndex = comboIndex;
 
