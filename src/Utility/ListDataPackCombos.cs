@@ -15,9 +15,9 @@ namespace ValbeNia.Utility {
     }
     public void ChangeMaximum(int maximum) {
       while (Count < maximum) {
-        int j = Count + 1;
-        Add(new DataPackCombo(j));
-        this[Count - 1].Name = "Combo " + j;
+        int id = Count + 1;
+        Add(new DataPackCombo(id));
+        this[Count - 1].Name = "Combo " + id;
       }
 
       if (maximum < Count) {
