@@ -14,9 +14,8 @@ namespace ValbeNia.Utility {
     }
     public static Configuration Deserialize(FileStream stream) {
       var binaryFormatter = new BinaryFormatter { Binder = new ConfigurationBinder() };
-      var t = (Version)binaryFormatter.Deserialize(stream);
-      var x = (Configuration)binaryFormatter.Deserialize(stream);
-      return x;
+      var version = (Version)binaryFormatter.Deserialize(stream);
+      return (Configuration)binaryFormatter.Deserialize(stream);
     }
     public static object Clone(object obj) {
       var memData = new MemoryStream();
