@@ -29,7 +29,7 @@ namespace ValbeNia.Utility
     {
       // Each getter widens one byte of the array to int; the indexes fix which byte belongs to
       // which part.
-      get { return (int)versions[0]; }
+      get { return versions[0]; }
     }
 
     /// <summary>
@@ -37,7 +37,7 @@ namespace ValbeNia.Utility
     /// </summary>
     public int MinorABS
     {
-      get { return (int)versions[1]; }
+      get { return versions[1]; }
     }
 
     /// <summary>
@@ -45,7 +45,7 @@ namespace ValbeNia.Utility
     /// </summary>
     public int MainCfg
     {
-      get { return (int)versions[2]; }
+      get { return versions[2]; }
     }
 
     /// <summary>
@@ -53,7 +53,7 @@ namespace ValbeNia.Utility
     /// </summary>
     public int MinorCfg
     {
-      get { return (int)versions[3]; }
+      get { return versions[3]; }
     }
 
     #endregion
