@@ -31,8 +31,7 @@ namespace ValbeNia.Utility
         public new string ToString()
         {
             if (Count == 0) return "";
-            string str;
-            str = this[0].ToString();
+            string str = this[0].ToString();
             for (int i = 1; i < Count; i++)
                 str += ", " + this[i];
             return str;
