@@ -74,7 +74,7 @@ namespace ValbeNia.Utility
     /// Checks if another list is the same as this one.
     /// </summary>
     /// <param name="other">The other list being compared to this one.</param>
-    public bool Equals(ListDataPackCombos other)
+    public bool Equals(ListDataPackActions other)
     {
       if (!base.Equals(other))
         return false;
