@@ -53,7 +53,7 @@ namespace ValbeNia.DataPacks {
     /// </summary>
     public void Reset() {
       base.Reset();
-      this.chargeType = ChargeType.None;
+      this.chargeType = DataPackUsable.DefaultChargeType;
       this.chargeTime = DataPackUsable.DefaultChargeTime;
       this.projectileSpeed = DataPackUsable.DefaultProjectileSpeed;
       this.knockback = DataPackUsable.DefaultKnockback;
