@@ -72,10 +72,10 @@ namespace ValbeNia.DataPacks
             if (parameter is bool) return (bool)parameter ? "true" : "false";
             if (parameter is decimal) return ((decimal)parameter).ToString("0.############################", CultureInfo.InvariantCulture);
             if (parameter is DirectionCommandType) return ABSData.DirectionTypeScript((DirectionCommandType)parameter);
-            if (parameter is CharacterCommandType) return ABSData.CharacterTypesScript((CharacterCommandType)parameter);
-            if (parameter is InputTriggerCommandType) return ABSData.InputTriggerTypesScript((InputTriggerCommandType)parameter);
-            if (parameter is VariableCommandType) return ABSData.VariableTypesScript((VariableCommandType)parameter);
-            if (parameter is ValueCommandType) return ABSData.ValueTypesScript((ValueCommandType)parameter);
+            if (parameter is CharacterCommandType) return ABSData.CharacterTypeScript((CharacterCommandType)parameter);
+            if (parameter is InputTriggerCommandType) return ABSData.InputTriggerTypeScript((InputTriggerCommandType)parameter);
+            if (parameter is VariableCommandType) return ABSData.VariableTypeScript((VariableCommandType)parameter);
+            if (parameter is ValueCommandType) return ABSData.ValueTypeScript((ValueCommandType)parameter);
             if (parameter is InputCommandType) return keyTypesScript[(int)parameter - 1];
             return Convert.ToString(parameter, CultureInfo.InvariantCulture);
         }

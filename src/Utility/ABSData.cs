@@ -101,9 +101,9 @@ namespace ValbeNia.Utility
         public static string ChargeTypeScript(ChargeType type) { return chargeTypesScript[(int)type - 1]; }
         public static string SummonTypeScript(SummonType type) { return summonTypesScript[(int)type - 1]; }
         public static string DirectionTypeScript(DirectionCommandType type) { return directionTypesScript[(int)type - 1]; }
-        public static string CharacterTypesScript(CharacterCommandType type) { return characterTypesScript[(int)type - 1]; }
-        public static string InputTriggerTypesScript(InputTriggerCommandType type) { return inputTriggerTypesScript[(int)type - 1]; }
-        public static string VariableTypesScript(VariableCommandType type) { return variableTypesScript[(int)type - 1]; }
-        public static string ValueTypesScript(ValueCommandType type) { return valueTypesScript[(int)type - 1]; }
+        public static string CharacterTypeScript(CharacterCommandType type) { return characterTypesScript[(int)type - 1]; }
+        public static string InputTriggerTypeScript(InputTriggerCommandType type) { return inputTriggerTypesScript[(int)type - 1]; }
+        public static string VariableTypeScript(VariableCommandType type) { return variableTypesScript[(int)type - 1]; }
+        public static string ValueTypeScript(ValueCommandType type) { return valueTypesScript[(int)type - 1]; }
     }
 }
