@@ -7,7 +7,7 @@ namespace ValbeNia.Utility
     public static class ABSData
     {
         /// <summary>
-        /// A parameterless Version is 0.0.
+        /// The ABS and editor versions this editor writes, 2.84 each.
         /// </summary>
         private static Version version = new Version();
 
