@@ -14,7 +14,7 @@ namespace ValbeNia.Forms {
     /// it (or nothing) opens the add dialog, any other row edits that command in place.
     /// </summary>
     void    toolStripMenuItemEdit_Click(Object sender, EventArgs e) {
-      Int32 index, tabIndex, actIndex;
+      Int32 index, comboIndex, actIndex;
       WinAddCommand winCommand;
 
       // No selection is treated like the append row: the new command goes to the end.
@@ -30,25 +30,25 @@ namespace ValbeNia.Forms {
         // The selected node must be an action under a combo node; on a top-level combo node,
         // Parent is null and this line throws.
         actIndex = treeCombos.SelectedNode.Index;
-        tabIndex = treeCombos.SelectedNode.Parent.Index;
-        winCommand  = new WinAddCommand(this, index, cfg.Combos[tabIndex].Actions[actIndex].Commands);
+        comboIndex = treeCombos.SelectedNode.Parent.Index;
+        winCommand  = new WinAddCommand(this, index, cfg.Combos[comboIndex].Actions[actIndex].Commands);
         winCommand.ShowDialog();
         winCommand.Dispose();
         setCombo();
       } else {
         storeCombo();
-        Int32            index2    = listComboCommands.SelectedIndex;
-        Int32            actIndex2 = treeCombos.SelectedNode.Index;
-        Int32            tabIndex2 = treeCombos.SelectedNode.Parent.Index;
-        DataPackCommand  command   = cfg.Combos[tabIndex2].Actions[actIndex2].Commands[index2];
+        index      = listComboCommands.SelectedIndex;
+        actIndex   = treeCombos.SelectedNode.Index;
+        comboIndex = treeCombos.SelectedNode.Parent.Index;
+        DataPackCommand  command   = cfg.Combos[comboIndex].Actions[actIndex].Commands[index];
 
         // The command is taken out of the list first and handed back through Command, so the
-        // dialog can insert it again at index2.
-        cfg.Combos[tabIndex2].Actions[actIndex2].Commands.RemoveAt(index2);
-        WinAddCommand winCommand2 = new WinAddCommand(this, index2, cfg.Combos[tabIndex2].Actions[actIndex2].Commands);
-        winCommand2.Command = command;
-        winCommand2.EditCommand();
-        winCommand2.Dispose();
+        // dialog can insert it again at index.
+        cfg.Combos[comboIndex].Actions[actIndex].Commands.RemoveAt(index);
+        winCommand = new WinAddCommand(this, index, cfg.Combos[comboIndex].Actions[actIndex].Commands);
+        winCommand.Command = command;
+        winCommand.EditCommand();
+        winCommand.Dispose();
         setCombo();
       }
     }
@@ -61,9 +61,9 @@ namespace ValbeNia.Forms {
         storeCombo();
         Int32 index = listComboCommands.SelectedIndex;
         Int32 actIndex = treeCombos.SelectedNode.Index;
-        Int32 tabIndex = treeCombos.SelectedNode.Parent.Index;
+        Int32 comboIndex = treeCombos.SelectedNode.Parent.Index;
 
-        cfg.Combos[tabIndex].Actions[actIndex].Commands.RemoveAt(index);
+        cfg.Combos[comboIndex].Actions[actIndex].Commands.RemoveAt(index);
         setCombo();
       }
     }
@@ -146,8 +146,8 @@ namespace ValbeNia.Forms {
       // A node with a parent is an action inside a combo; a root node is a whole combo, and only
       // that level is reset.
       if (treeCombos.SelectedNode.Parent != null) {
-        Int32 tabIndex = treeCombos.SelectedNode.Parent.Index;
-        cfg.Combos[tabIndex].Actions[treeCombos.SelectedNode.Index].Reset();
+        Int32 comboIndex = treeCombos.SelectedNode.Parent.Index;
+        cfg.Combos[comboIndex].Actions[treeCombos.SelectedNode.Index].Reset();
       } else {
         cfg.Combos[treeCombos.SelectedNode.Index].Reset();
       }
@@ -180,12 +180,12 @@ namespace ValbeNia.Forms {
     void    buttonComboChangeMax_Click(Object sender, EventArgs e) {
       storeCombo();
       Int32 max     = cfg.Combos.Count;
-      Int32 tabIndex = -1;
+      Int32 comboIndex = -1;
       if (treeCombos.SelectedNode != null && treeCombos.SelectedNode.Parent != null) {
-        tabIndex = treeCombos.SelectedNode.Parent.Index;
-        max      = cfg.Combos[tabIndex].Actions.Count;
+        comboIndex = treeCombos.SelectedNode.Parent.Index;
+        max      = cfg.Combos[comboIndex].Actions.Count;
       }
-      WinChangeMaximum winMax = new WinChangeMaximum(this, this.tab.SelectedIndex, max, tabIndex);
+      WinChangeMaximum winMax = new WinChangeMaximum(this, this.tab.SelectedIndex, max, comboIndex);
       winMax.ShowDialog();
       winMax.Dispose();
       setCombo();
@@ -530,8 +530,8 @@ namespace ValbeNia.Forms {
     }
     void    buttonComboAnimationFrames_Click(Object sender, EventArgs e) {
       storeCombo();
-      Int32 tabIndex = treeCombos.SelectedNode.Parent.Index;
-      animationFramesWindow(cfg.Combos[tabIndex].Actions[treeCombos.SelectedNode.Index].AnimationFrames);
+      Int32 comboIndex = treeCombos.SelectedNode.Parent.Index;
+      animationFramesWindow(cfg.Combos[comboIndex].Actions[treeCombos.SelectedNode.Index].AnimationFrames);
       setCombo();
     }
 
