@@ -199,8 +199,8 @@ namespace ValbeNia.Tests
                 ListBox others = Get<ListBox>(w, "listAntilagMaps2");
                 // Sorted: World Map, Town, Castle, Forest; Forest and then Castle are added.
                 others.SelectedIndex = 3;
-                Click(w, "antilagMapAddButton_Click");
-                Click(w, "antilagMapAddButton_Click");
+                Click(w, "buttonAntilagMapAdd_Click");
+                Click(w, "buttonAntilagMapAdd_Click");
                 Call(w, "storeConfiguration");
 
                 Assert.Equal(new[] { 6 }, Cfg(w).Move.NoFloorTags);

@@ -75,7 +75,7 @@ namespace ValbeNia.Forms {
     void    buttonBasicReset_Click(Object sender, EventArgs e) {
       resetBasicConfiguration();
     }
-    void    buttonMoveReset_Click(Object sender, EventArgs e) {
+    void    buttonMovementReset_Click(Object sender, EventArgs e) {
       resetMovementConfiguration();
     }
     void    buttonLagReset_Click(Object sender, EventArgs e) {
@@ -239,7 +239,7 @@ namespace ValbeNia.Forms {
       }
     }
 
-    void    antilagMapAddButton_Click(Object sender, EventArgs e) {
+    void    buttonAntilagMapAdd_Click(Object sender, EventArgs e) {
       if (listAntilagMaps2.SelectedIndex < 0) {
         return;
       }
@@ -256,7 +256,7 @@ namespace ValbeNia.Forms {
         listAntilagMaps2.SelectedIndex = index;
       }
     }
-    void    antilagMapRemoveButton_Click(Object sender, EventArgs e) {
+    void    buttonAntilagMapRemove_Click(Object sender, EventArgs e) {
       if (listAntilagMaps.SelectedIndex < 0) {
         return;
       }
@@ -274,19 +274,19 @@ namespace ValbeNia.Forms {
       }
     }
 
-    void    browseItemSound_Click(Object sender, EventArgs e) {
+    void    buttonBrowseItemSound_Click(Object sender, EventArgs e) {
       if (openSoundFile.ShowDialog() == DialogResult.OK) {
         // correctPath receives the dialog's start folder as well, so the stored text can be
         // expressed relative to that folder.
         textBoxItemSound.Text = this.correctPath(openSoundFile.FileName, openSoundFile.InitialDirectory);
       }
     }
-    void    browseGoldDrop_Click(Object sender, EventArgs e) {
+    void    buttonBrowseGoldDrop_Click(Object sender, EventArgs e) {
       if (openSpritesetFile.ShowDialog() == DialogResult.OK) {
         textBoxGoldDrop.Text = this.correctPath(openSpritesetFile.FileName, openSpritesetFile.InitialDirectory);
       }
     }
-    void    browseGoldSound_Click(Object sender, EventArgs e) {
+    void    buttonBrowseGoldSound_Click(Object sender, EventArgs e) {
       if (openSoundFile.ShowDialog() == DialogResult.OK) {
         textBoxGoldSound.Text = this.correctPath(openSoundFile.FileName, openSoundFile.InitialDirectory);
       }

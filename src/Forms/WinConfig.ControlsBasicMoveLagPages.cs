@@ -119,7 +119,7 @@ namespace ValbeNia.Forms
             this.buttonMovementReset.Text = "Reset";
             this.toolTip.SetToolTip(this.buttonMovementReset, "Resets Movement Configuration.");
             this.buttonMovementReset.UseVisualStyleBackColor = true;
-            this.buttonMovementReset.Click += new System.EventHandler(this.buttonMoveReset_Click);
+            this.buttonMovementReset.Click += new System.EventHandler(this.buttonMovementReset_Click);
             // 
             // checkIntelligentPassability
             // 
@@ -209,7 +209,7 @@ namespace ValbeNia.Forms
             this.listAntilagMaps.Sorted = true;
             this.listAntilagMaps.TabIndex = 39;
             this.toolTip.SetToolTip(this.listAntilagMaps, "List of maps where ABSEAL is disabled.");
-            this.listAntilagMaps.SelectedIndexChanged += new System.EventHandler(this.antilagMapsList_SelectedIndexChanged);
+            this.listAntilagMaps.SelectedIndexChanged += new System.EventHandler(this.listAntilagMaps_SelectedIndexChanged);
             // 
             // buttonAntilagMapAdd
             // 
@@ -220,7 +220,7 @@ namespace ValbeNia.Forms
             this.buttonAntilagMapAdd.Text = "< Add";
             this.toolTip.SetToolTip(this.buttonAntilagMapAdd, "Adds map to list of maps where ABSEAL is disabled.");
             this.buttonAntilagMapAdd.UseVisualStyleBackColor = true;
-            this.buttonAntilagMapAdd.Click += new System.EventHandler(this.antilagMapAddButton_Click);
+            this.buttonAntilagMapAdd.Click += new System.EventHandler(this.buttonAntilagMapAdd_Click);
             // 
             // buttonAntilagMapRemove
             // 
@@ -231,7 +231,7 @@ namespace ValbeNia.Forms
             this.buttonAntilagMapRemove.Text = "Remove >";
             this.toolTip.SetToolTip(this.buttonAntilagMapRemove, "Removes map from list of maps where ABSEAL is disabled.");
             this.buttonAntilagMapRemove.UseVisualStyleBackColor = true;
-            this.buttonAntilagMapRemove.Click += new System.EventHandler(this.antilagMapRemoveButton_Click);
+            this.buttonAntilagMapRemove.Click += new System.EventHandler(this.buttonAntilagMapRemove_Click);
             // 
             // listAntilagMaps2
             // 
@@ -242,7 +242,7 @@ namespace ValbeNia.Forms
             this.listAntilagMaps2.Sorted = true;
             this.listAntilagMaps2.TabIndex = 42;
             this.toolTip.SetToolTip(this.listAntilagMaps2, "List of all maps.");
-            this.listAntilagMaps2.SelectedIndexChanged += new System.EventHandler(this.antilagMapsList2_SelectedIndexChanged);
+            this.listAntilagMaps2.SelectedIndexChanged += new System.EventHandler(this.listAntilagMaps2_SelectedIndexChanged);
             // 
             // labelMaxParty
             // 
@@ -423,7 +423,7 @@ namespace ValbeNia.Forms
             this.buttonBrowseItemSound.Text = "Browse";
             this.toolTip.SetToolTip(this.buttonBrowseItemSound, "Browse for a sound file.");
             this.buttonBrowseItemSound.UseVisualStyleBackColor = true;
-            this.buttonBrowseItemSound.Click += new System.EventHandler(this.browseItemSound_Click);
+            this.buttonBrowseItemSound.Click += new System.EventHandler(this.buttonBrowseItemSound_Click);
             // 
             // buttonBrowseGoldSound
             // 
@@ -434,7 +434,7 @@ namespace ValbeNia.Forms
             this.buttonBrowseGoldSound.Text = "Browse";
             this.toolTip.SetToolTip(this.buttonBrowseGoldSound, "Browse for a sound file.");
             this.buttonBrowseGoldSound.UseVisualStyleBackColor = true;
-            this.buttonBrowseGoldSound.Click += new System.EventHandler(this.browseGoldSound_Click);
+            this.buttonBrowseGoldSound.Click += new System.EventHandler(this.buttonBrowseGoldSound_Click);
             // 
             // labelItemVolume
             // 
@@ -598,7 +598,7 @@ namespace ValbeNia.Forms
             this.buttonBrowseGoldDrop.Text = "Browse";
             this.toolTip.SetToolTip(this.buttonBrowseGoldDrop, "Browse for a spriteset file.");
             this.buttonBrowseGoldDrop.UseVisualStyleBackColor = true;
-            this.buttonBrowseGoldDrop.Click += new System.EventHandler(this.browseGoldDrop_Click);
+            this.buttonBrowseGoldDrop.Click += new System.EventHandler(this.buttonBrowseGoldDrop_Click);
             // 
             // textBoxGoldDrop
             // 

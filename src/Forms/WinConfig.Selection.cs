@@ -44,12 +44,12 @@ namespace ValbeNia.Forms
             if (listAnimatedActors2.SelectedIndex >= 0) listAnimatedActors.SelectedIndex = -1;
         }
 
-        private void antilagMapsList_SelectedIndexChanged(object sender, EventArgs e)
+        private void listAntilagMaps_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (listAntilagMaps.SelectedIndex >= 0) listAntilagMaps2.SelectedIndex = -1;
         }
 
-        private void antilagMapsList2_SelectedIndexChanged(object sender, EventArgs e)
+        private void listAntilagMaps2_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (listAntilagMaps2.SelectedIndex >= 0) listAntilagMaps.SelectedIndex = -1;
         }
