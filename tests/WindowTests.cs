@@ -516,11 +516,11 @@ namespace ValbeNia.Tests
             InWindow(w =>
             {
                 Get<NumericUpDown>(w, "numericMaxParty").Value = 9;
-                Click(w, "generateScript_Click");
+                Click(w, "generateButton_Click");
                 TextBox script = Get<TextBox>(w, "scriptBox");
                 Assert.Contains("MAX_PARTY = 9\r\n", script.Text);
                 Assert.Equal(12, Get<TabControl>(w, "tab").SelectedIndex);
-                Click(w, "buttonCopyTo_Click");
+                Click(w, "copyToButton_Click");
                 Assert.Equal(script.Text, Clipboard.GetText());
             });
         }

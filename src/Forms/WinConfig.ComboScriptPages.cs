@@ -335,7 +335,7 @@ namespace ValbeNia.Forms
             this.treeCombos.Size = new System.Drawing.Size(162, 334);
             this.treeCombos.TabIndex = 93;
             this.toolTip.SetToolTip(this.treeCombos, "The list of combos and their actions.");
-            this.treeCombos.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeCombos_SelectedIndexChanged);
+            this.treeCombos.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeCombos_AfterSelect);
             // 
             // checkActionExtension
             // 
@@ -529,7 +529,7 @@ namespace ValbeNia.Forms
             this.copyToButton.TabIndex = 3;
             this.copyToButton.Text = "Copy to Clipboard";
             this.copyToButton.UseVisualStyleBackColor = true;
-            this.copyToButton.Click += new System.EventHandler(this.buttonCopyTo_Click);
+            this.copyToButton.Click += new System.EventHandler(this.copyToButton_Click);
             // 
             // generateButton
             // 
@@ -539,7 +539,7 @@ namespace ValbeNia.Forms
             this.generateButton.TabIndex = 2;
             this.generateButton.Text = "Generate";
             this.generateButton.UseVisualStyleBackColor = true;
-            this.generateButton.Click += new System.EventHandler(this.generateScript_Click);
+            this.generateButton.Click += new System.EventHandler(this.generateButton_Click);
             // 
             // scriptBox
             // 

@@ -129,7 +129,7 @@ namespace ValbeNia.Forms
         /// Stores the previous action and combo before loading the new node, then records its
         /// indexes for the next change.
         /// </summary>
-        private void treeCombos_SelectedIndexChanged(object sender, TreeViewEventArgs e)
+        private void treeCombos_AfterSelect(object sender, TreeViewEventArgs e)
         {
             storeAction(lastActionIndex, lastComboIndex);
             storeCombo(lastComboIndex);

@@ -652,12 +652,12 @@ namespace ValbeNia.Forms
 			completeInit();
 		}
 		
-		void buttonCopyTo_Click(object sender, EventArgs e)
+		void copyToButton_Click(object sender, EventArgs e)
 		{	if (scriptBox.Text != "")
 				Clipboard.SetText(scriptBox.Text);
 		}
 
-        void generateScript_Click(object sender, EventArgs e)
+        void generateButton_Click(object sender, EventArgs e)
         {   storeConfiguration();
             
             scriptBox.Text = Generator.GenerateScript(cfg, gameData);
