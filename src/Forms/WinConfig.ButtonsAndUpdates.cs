@@ -489,8 +489,7 @@ namespace ValbeNia.Forms {
     /// </summary>
     void    buttonWeaponAnimationFrames_Click(Object sender, EventArgs e) {
       storeWeapon();
-      DataPackWeapon item = cfg.Weapons[listWeapons.SelectedIndex];
-      animationFramesWindow(item.AnimationFrames);
+      animationFramesWindow(cfg.Weapons[listWeapons.SelectedIndex].AnimationFrames);
       setWeapon();
     }
     void    buttonWeaponChargeAnimationFrames_Click(Object sender, EventArgs e) {
@@ -696,9 +695,9 @@ namespace ValbeNia.Forms {
         return;
       }
       // Weapon types 3 to 6 use a projectile speed, and only type 5 consumes items.
-      Boolean enableInfinity = (dropBoxWeaponType.SelectedIndex == 3 || dropBoxWeaponType.SelectedIndex == 4 || dropBoxWeaponType.SelectedIndex == 5 || dropBoxWeaponType.SelectedIndex == 6);
-      numericWeaponProjectileSpeed.Enabled = enableInfinity;
-      labelWeaponProjectileSpeed.Enabled = enableInfinity;
+      Boolean enableProjectileSpeed = (dropBoxWeaponType.SelectedIndex == 3 || dropBoxWeaponType.SelectedIndex == 4 || dropBoxWeaponType.SelectedIndex == 5 || dropBoxWeaponType.SelectedIndex == 6);
+      numericWeaponProjectileSpeed.Enabled = enableProjectileSpeed;
+      labelWeaponProjectileSpeed.Enabled = enableProjectileSpeed;
 
       Boolean enableItems = (dropBoxWeaponType.SelectedIndex == 5);
       canConsumeLabel.Enabled = enableItems;

@@ -21,10 +21,10 @@ namespace ValbeNia.Forms
             if (updating) return;
 
             // Skill types 0 and 1 are the only ones that use a projectile speed.
-            bool usesRange = ((dropBoxSkillType.SelectedIndex == 0) || (dropBoxSkillType.SelectedIndex == 1));
+            bool usesProjectileSpeed = ((dropBoxSkillType.SelectedIndex == 0) || (dropBoxSkillType.SelectedIndex == 1));
 
-            numericSkillProjectileSpeed.Enabled = usesRange;
-            labelSkillProjectileSpeed.Enabled = usesRange;
+            numericSkillProjectileSpeed.Enabled = usesProjectileSpeed;
+            labelSkillProjectileSpeed.Enabled = usesProjectileSpeed;
 
             // Type 6 is a summon; it swaps the range and explosion fields for the summon fields
             // below.
@@ -116,10 +116,10 @@ namespace ValbeNia.Forms
         {
             if (updating) return;
 
-            bool usesRange = ((dropBoxItemType.SelectedIndex == 0) || (dropBoxItemType.SelectedIndex == 1));
+            bool usesProjectileSpeed = ((dropBoxItemType.SelectedIndex == 0) || (dropBoxItemType.SelectedIndex == 1));
 
-            numericItemProjectileSpeed.Enabled = usesRange;
-            labelItemProjectileSpeed.Enabled = usesRange;
+            numericItemProjectileSpeed.Enabled = usesProjectileSpeed;
+            labelItemProjectileSpeed.Enabled = usesProjectileSpeed;
 
             bool isSummon = (dropBoxItemType.SelectedIndex == 6);
 
@@ -201,10 +201,10 @@ namespace ValbeNia.Forms
 
             // Enemy types number differently from skills and items; here 3 and 4 use a projectile
             // speed.
-            bool usesRange = ((dropBoxEnemyType.SelectedIndex == 3) || (dropBoxEnemyType.SelectedIndex == 4));
+            bool usesProjectileSpeed = ((dropBoxEnemyType.SelectedIndex == 3) || (dropBoxEnemyType.SelectedIndex == 4));
 
-            numericEnemyProjectileSpeed.Enabled = usesRange;
-            labelEnemyProjectileSpeed.Enabled = usesRange;
+            numericEnemyProjectileSpeed.Enabled = usesProjectileSpeed;
+            labelEnemyProjectileSpeed.Enabled = usesProjectileSpeed;
 
             dropBoxDestruct.Enabled = checkDestruct.Checked;
 
