@@ -16,12 +16,12 @@ namespace ValbeNia.Forms
         }
         #endregion Event Controls (Needs Update)
 
-        #region Event Animations (Needs Update)
+        #region Event Basic (Needs Update)
         private void configBasic_NeedsUpdate(object sender, EventArgs e)
         {
             updateBasicData();
         }
-        #endregion Event Animations (Needs Update)
+        #endregion Event Basic (Needs Update)
 
         #region Event Move (Needs Update)
         private void configMove_NeedsUpdate(object sender, EventArgs e)
@@ -30,12 +30,12 @@ namespace ValbeNia.Forms
         }
         #endregion Event Move (Needs Update)
 
-        #region Event Lag (Needs Update)
+        #region Event Info (Needs Update)
         private void configInfo_NeedsUpdate(object sender, EventArgs e)
         {
             updateInfoData();
         }
-        #endregion Event Lag (Needs Update)
+        #endregion Event Info (Needs Update)
 
         #region Event AI (Needs Update)
         private void configAI_NeedsUpdate(object sender, EventArgs e)
@@ -70,7 +70,7 @@ namespace ValbeNia.Forms
         {
             updateWeapon();
         }
-        #endregion Event Weapon (Needs Update)
+        #endregion Event Weapons (Needs Update)
 
         #region Event Skills (Needs Update)
         private void configSkill_NeedsUpdate(object sender, EventArgs e)
