@@ -562,8 +562,7 @@ namespace ValbeNia.Forms
                     saveFileProcess();
 			}
 			else
-			{	if (lastFileName != "")
-					saveConfigFile.FileName = lastFileName;
+			{	saveConfigFile.FileName = lastFileName;
                 
                 saveFileProcess();
             }
