@@ -8,7 +8,7 @@ namespace ValbeNia.Forms
 {
     public partial class WinConfig : Form
     {
-        #region Action
+        #region Skill and Item
         /// <summary>
         /// Enables or disables the skill fields to match the chosen skill type, explode type and
         /// charge type, then raises stored penalties and charge times so none is shorter than its
@@ -188,7 +188,7 @@ namespace ValbeNia.Forms
                 }
             }
         }
-        #endregion Action
+        #endregion Skill and Item
 
         #region Enemy AI
         /// <summary>
