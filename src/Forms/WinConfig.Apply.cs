@@ -235,7 +235,7 @@ namespace ValbeNia.Forms
         }
         #endregion Game Info
 
-        #region Apply
+        #region Enemy Behavior
         /// <summary>
         /// Writes the enemy behaviour settings into the form controls. The two mode values are used
         /// directly as the dropdown index.
@@ -267,7 +267,9 @@ namespace ValbeNia.Forms
                 noEnemyTags[i].Checked = config.NoEnemyTags.Contains(i);
             }
         }
+        #endregion Enemy Behavior
 
+        #region Animations
         /// <summary>
         /// Writes the animation settings into the form controls. The drop boxes list
         /// gameData.Animations, so an animation ID is shown at its index there; an ID the game no
@@ -293,7 +295,9 @@ namespace ValbeNia.Forms
             dropBoxDefend.SelectedIndex = gameData.Animations.FindIndex(a => a.ID == config.DefendAnimationID);
             dropBoxUnsummon.SelectedIndex = gameData.Animations.FindIndex(a => a.ID == config.UnsummonAnimationID);
         }
+        #endregion Animations
 
+        #region Sprites
         /// <summary>
         /// Writes the sprite settings into the form controls.
         /// </summary>
@@ -324,6 +328,6 @@ namespace ValbeNia.Forms
             checkSneakingSprites.Checked = config.SneakingSprites;
             checkJumpingSprites.Checked = config.JumpingSprites;
         }
-        #endregion Apply
+        #endregion Sprites
     }
 }
