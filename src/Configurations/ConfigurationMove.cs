@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using ValbeNia.Utility;
 
 namespace ValbeNia.Configurations
@@ -97,19 +96,19 @@ namespace ValbeNia.Configurations
             // The setter copies the incoming list into a new ListNumbers, so later edits to the
             // caller's list do not reach this configuration, and edits here do not reach the
             // caller's list.
-            set { noJumpTags = new ListNumbers((IEnumerable<int>)value); }
+            set { noJumpTags = new ListNumbers(value); }
         }
         private ListNumbers allowJumpTags = new ListNumbers();
         public ListNumbers AllowJumpTags
         {
             get { return allowJumpTags; }
-            set { allowJumpTags = new ListNumbers((IEnumerable<int>)value); }
+            set { allowJumpTags = new ListNumbers(value); }
         }
         private ListNumbers noFloorTags = new ListNumbers();
         public ListNumbers NoFloorTags
         {
             get { return noFloorTags; }
-            set { noFloorTags = new ListNumbers((IEnumerable<int>)value); }
+            set { noFloorTags = new ListNumbers(value); }
         }
         public bool SneakOnCharge
         {
