@@ -31,8 +31,8 @@ namespace ValbeNia.Configurations {
     public const bool DefaultCustomControls = false;
     public const bool DefaultDisableDefault = true;
 
-    private bool customControls = false;
-    private bool disableDefault = true;
+    private bool customControls = DefaultCustomControls;
+    private bool disableDefault = DefaultDisableDefault;
     private List<ControlList> controls = new List<ControlList>();
 
     public ConfigurationControl() { Reset(); }
