@@ -156,11 +156,7 @@ namespace ValbeNia.Configurations
             }
         }
 
-        /// <summary>
-        /// Exposes levelUpAnimationID under the shortened name LvlUpAnimationID, unlike the bool
-        /// LevelUpAnimation; search for both names when changing it.
-        /// </summary>
-        public int LvlUpAnimationID
+        public int LevelUpAnimationID
         {
             get
             {
@@ -292,7 +288,7 @@ namespace ValbeNia.Configurations
             if (this.UnsummonAnimation != other.UnsummonAnimation)
                 return false;
            
-            if (this.LvlUpAnimationID != other.LvlUpAnimationID)
+            if (this.LevelUpAnimationID != other.LevelUpAnimationID)
                 return false;
 
             if (this.FleeAnimationID != other.FleeAnimationID)

@@ -289,7 +289,7 @@ namespace ValbeNia.Forms
             checkAnimationDefend.Checked = config.DefendAnimation;
             checkAnimationUnsummon.Checked = config.UnsummonAnimation;
 
-            dropBoxLvlUp.SelectedIndex = gameData.Animations.FindIndex(a => a.ID == config.LvlUpAnimationID);
+            dropBoxLvlUp.SelectedIndex = gameData.Animations.FindIndex(a => a.ID == config.LevelUpAnimationID);
             dropBoxFlee.SelectedIndex = gameData.Animations.FindIndex(a => a.ID == config.FleeAnimationID);
             dropBoxCallHelp.SelectedIndex = gameData.Animations.FindIndex(a => a.ID == config.CallHelpAnimationID);
             dropBoxDefend.SelectedIndex = gameData.Animations.FindIndex(a => a.ID == config.DefendAnimationID);

@@ -257,7 +257,7 @@ namespace ValbeNia.Forms
             config.DefendAnimation = checkAnimationDefend.Checked;
             config.UnsummonAnimation = checkAnimationUnsummon.Checked;
 
-            if (dropBoxLvlUp.SelectedIndex >= 0) config.LvlUpAnimationID = gameData.Animations[dropBoxLvlUp.SelectedIndex].ID;
+            if (dropBoxLvlUp.SelectedIndex >= 0) config.LevelUpAnimationID = gameData.Animations[dropBoxLvlUp.SelectedIndex].ID;
             if (dropBoxFlee.SelectedIndex >= 0) config.FleeAnimationID = gameData.Animations[dropBoxFlee.SelectedIndex].ID;
             if (dropBoxCallHelp.SelectedIndex >= 0) config.CallHelpAnimationID = gameData.Animations[dropBoxCallHelp.SelectedIndex].ID;
             if (dropBoxDefend.SelectedIndex >= 0) config.DefendAnimationID = gameData.Animations[dropBoxDefend.SelectedIndex].ID;

@@ -141,7 +141,7 @@ namespace ValbeNia.Utility
             constant(s, "SIZE_DOWN_ANIMATIONS", text(anima.SizeDownAnimations));
             constant(s, "DISPLAY_LEVEL_UP", text(anima.DisplayLevelUp));
             constant(s, "LEVEL_UP_ANIMATION", text(anima.LevelUpAnimation));
-            constant(s, "LEVEL_UP_ANIMATION_ID", text(anima.LvlUpAnimationID));
+            constant(s, "LEVEL_UP_ANIMATION_ID", text(anima.LevelUpAnimationID));
             constant(s, "FLEE_ANIMATION", text(anima.FleeAnimation));
             constant(s, "FLEE_ANIMATION_ID", text(anima.FleeAnimationID));
             constant(s, "CALL_HELP_ANIMATION", text(anima.CallHelpAnimation));
